@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -13,12 +14,12 @@ namespace Tests
         TextBox ToSend => Control<TextBox>("txtDataToSend");
         TextBox Received => Control<TextBox>("txtDataToReceive");
 
-        void Upload(string sendAs, string text, string start = "0")
+        List<string> Upload(string sendAs, string text, string start = "0")
         {
             Control<ComboBox>("cmbSendAs").SelectedItem = sendAs;
             Control<TextBox>("txtStart").Text = start;
             ToSend.Text = text;
-            Ui.Modal(() => Click("btnSend"));
+            return Ui.Modal(() => Click("btnSend"));
         }
 
         string Download(string receiveAs, bool columns)
@@ -75,15 +76,12 @@ namespace Tests
         [Test]
         public void UploadRefusesWrongValuesAndPartPacketsWithoutExtend()
         {
-            Upload("Bytes", "1 300 2");
+            Assert.That(Upload("Bytes", "1 300 2"), Is.EqualTo(new[] { "Wrong values (marked '?')." }));
             Assert.That(ToSend.Text, Is.EqualTo("1 300? 2"));
             Assert.That(ToSend.ForeColor, Is.EqualTo(Color.Red));
 
             Control<CheckBox>("chkExtend").Checked = false;
-            Control<ComboBox>("cmbSendAs").SelectedItem = "Bytes";
-            ToSend.Text = "1 2 3";
-            var messages = Ui.Modal(() => Click("btnSend"));
-            Assert.That(messages.Single(), Does.StartWith("The data must be a multiple of 64 bytes"));
+            Assert.That(Upload("Bytes", "1 2 3").Single(), Does.StartWith("The data must be a multiple of 64 bytes"));
             Assert.That(File.Exists(BoardFile("Retina-1", "ram.bin")), Is.False);
         }
 
@@ -126,13 +124,13 @@ namespace Tests
         public void EventsGoUpAndComeBackAsTheyWere()
         {
             Control<ComboBox>("cmbDevType").SelectedItem = "Datalogger";
-            Upload("Events(ns)", "100 1 2 700000 3 4");
-            Assert.That(Board("ram.bin").Take(20),
-                        Is.EqualTo(new byte[] { 0, 10, 1, 2, 0xff, 0xff, 0, 0, 0x11, 0x71, 3, 4, 0xff, 0xff, 0xff, 0xff, 0, 0, 0, 0 }));
+            Upload("Events(ns)", "100 1 2 700000 3 4 50 5 6");
+            Assert.That(Board("ram.bin").Take(24),
+                        Is.EqualTo(new byte[] { 0, 10, 1, 2, 0xff, 0xff, 0, 0, 0x11, 0x71, 3, 4, 0, 5, 5, 6, 0xff, 0xff, 0xff, 0xff, 0, 0, 0, 0 }));
 
             Control<TextBox>("txtLong").Text = "64";
-            Assert.That(Download("Events(ns)", true), Is.EqualTo("100\t1\t2\r\n700000\t3\t4"));
-            Assert.That(Download("Events(ns)", false), Is.EqualTo("100 1 2 700000 3 4"));
+            Assert.That(Download("Events(ns)", true), Is.EqualTo("100\t1\t2\r\n700000\t3\t4\r\n50\t5\t6"));
+            Assert.That(Download("Events(ns)", false), Is.EqualTo("100 1 2 700000 3 4 50 5 6"));
         }
 
         [Test]

@@ -937,6 +937,15 @@ namespace LoadFPGA
                 { "Blocked", 0x21 }, { "Unblocked", 0x22 }
             };
 
+        // Shows in red, with a message, a box in which TakeBytes or TakeDataLoggerEvents marked wrong values with "?"
+        private bool WrongValues(TextBox txtBox)
+        {
+            if (!txtBox.Text.Contains("?")) return false;
+            txtBox.ForeColor = Color.Red;
+            MessageBox.Show("Wrong values (marked '?').", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return true;
+        }
+
         private void btnSendCommand_Click(object sender, EventArgs e)
         {
             byte[] command = new byte[0];
@@ -958,12 +967,7 @@ namespace LoadFPGA
             {
                 // Command from the command box
                 txtCmd.Text = TakeBytes(txtCmd.Text, ref command);
-                if (txtCmd.Text.Contains("?"))
-                {
-                    txtCmd.ForeColor = Color.Red;
-                    MessageBox.Show("Wrong values in the command (marked '?').", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
+                if (WrongValues(txtCmd)) return;
                 if (command.Length == 0)
                 {
                     MessageBox.Show("The command is empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -992,12 +996,7 @@ namespace LoadFPGA
             {
                 if (cmbSendAs.SelectedItem == "Events(ns)") txtDataToSend.Text = TakeDataLoggerEvents(txtDataToSend.Text, ref data);
                 else txtDataToSend.Text = TakeBytes(txtDataToSend.Text, ref data);
-                if (txtDataToSend.Text.Contains("?"))
-                {
-                    txtDataToSend.ForeColor = Color.Red;
-                    MessageBox.Show("Wrong values in the buffer (marked '?').", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
+                if (WrongValues(txtDataToSend)) return;
             }
             if (data.Length == 0)
             {
