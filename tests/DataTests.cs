@@ -33,6 +33,7 @@ namespace Tests
         [Test]
         public void SendCmdSendsTheCommandBoxOrTheDataloggerChoices()
         {
+            Assert.That(Cmd.Enabled, Is.True);
             Cmd.Text = "1 2 3";
             Ui.Modal(() => Click("btnSendCommand"));
             Assert.That(Board("commands.bin"), Is.EqualTo(new byte[] { 1, 2, 3 }));

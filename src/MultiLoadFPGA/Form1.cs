@@ -26,9 +26,9 @@ namespace LoadFPGA
             Config = new Auxiliar();
 
             //default configuration
+            cmbDataLogger.SelectedIndex = 3;
             cmbDevType.SelectedIndex = 0;
 
-            cmbDataLogger.SelectedIndex = 3;
             cmbDataLogger1.SelectedIndex = 0;
             cmbDataLogger2.SelectedIndex = 0;
             cmbReceiveAs.SelectedIndex = 0;
