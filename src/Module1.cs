@@ -3186,6 +3186,10 @@ internal class Module1
     [SuppressUnmanagedCodeSecurity]
     public unsafe static extern void* SetupDiGetClassDevsW(_GUID* p0, char* p1, HWND__* p2, uint p3);
 
+    [DllImport("SETUPAPI.dll", EntryPoint = "SetupDiDestroyDeviceInfoList", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [SuppressUnmanagedCodeSecurity]
+    public unsafe static extern int SetupDiDestroyDeviceInfoList(void* p0);
+
     [DllImport("KERNEL32.dll", EntryPoint = "CloseHandle", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     public unsafe static extern int CloseHandle(void* p0);

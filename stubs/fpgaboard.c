@@ -1,5 +1,5 @@
 /* Stand-in for the FPGA boards on USB and their Windows driver, for running MultiLoad FPGA under Mono on
- * Linux. It exports the seven KERNEL32.dll and SETUPAPI.dll calls that src/Module1.cs declares and the
+ * Linux. It exports the eight KERNEL32.dll and SETUPAPI.dll calls that src/Module1.cs declares and the
  * program uses; stubs/MultiLoadFPGA.exe.config maps those DLLs to this library (gcc -shared -fPIC).
  *
  * Each plugged board is one folder inside the folder named by the environment variable FPGA_BOARDS; the
@@ -62,6 +62,12 @@ void *SetupDiGetClassDevsW(void *classGuid, const uint16_t *enumerator, void *pa
     }
     if (dir) closedir(dir);
     return list;
+}
+
+int SetupDiDestroyDeviceInfoList(void *devices)
+{
+    free(devices);
+    return 1;
 }
 
 int SetupDiEnumDeviceInfo(void *devices, uint32_t index, DevInfoData *data)

@@ -96,6 +96,8 @@ namespace LoadFPGA
                     cmbDevName.Items.Add(new String((char*)location));
                 }
             }
+            // Free the list
+            Module1.SetupDiDestroyDeviceInfoList(devices);
             if (cmbDevName.Items.Count == 0) cmbDevName.Items.Add("(None)");
 
             // Keep the previous board when it is still there
@@ -366,7 +368,10 @@ namespace LoadFPGA
                     charge += grey;
                 }
             }
+            // Show the new frame and free the one it replaces
+            Image shown = display.Image;
             display.Image = picture;
+            if (shown != null) shown.Dispose();
             fgFramesPerSec++;
             txtImgCharge.Text = Convert.ToString(charge * 100 / (256 * 256 * 255));
 

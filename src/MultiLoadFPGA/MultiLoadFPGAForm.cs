@@ -215,6 +215,8 @@ namespace MultiLoadFPGA
 			Setup = new SetupForm();
 			// Opens Setup form.
 			Setup.ShowDialog();
+			// Frees Setup form once closed.
+			Setup.Dispose();
 		}
 
 		// "Ext. Device" button routine.
