@@ -2784,23 +2784,23 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?ThrowModuleLoadException@<CrtImplementationDetails>@@YAXPE$AAVString@System@@PE$AAVException@3@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hrr(string p0, Exception p1);
+    public static extern void ThrowModuleLoadException(string p0, Exception p1);
 
     [DllImport("msvcm90.dll", EntryPoint = "?ThrowModuleLoadException@<CrtImplementationDetails>@@YAXPE$AAVString@System@@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hrr(string p0);
+    public static extern void ThrowModuleLoadException(string p0);
 
     [DllImport("msvcm90.dll", EntryPoint = "?DoDllLanguageSupportValidation@<CrtImplementationDetails>@@YAXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hrs();
+    public static extern void DoDllLanguageSupportValidation();
 
     [DllImport("msvcm90.dll", EntryPoint = "?ThrowNestedModuleLoadException@<CrtImplementationDetails>@@YAXPE$AAVException@System@@0@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hrt(Exception p0, Exception p1);
+    public static extern void ThrowNestedModuleLoadException(Exception p0, Exception p1);
 
     [DllImport("msvcm90.dll", EntryPoint = "?RegisterModuleUninitializer@<CrtImplementationDetails>@@YAXPE$AAVEventHandler@System@@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hru(EventHandler p0);
+    public static extern void RegisterModuleUninitializer(EventHandler p0);
 
     [DllImport("MSVCR90.dll", EntryPoint = "_encode_pointer", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2816,11 +2816,11 @@ internal class Module1
 
     [DllImport("MSVCR90.dll", EntryPoint = "??2@YAPEAX_K@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void* iby(ulong p0);
+    public unsafe static extern void* operator_new(ulong p0);
 
     [DllImport("MSVCR90.dll", EntryPoint = "??3@YAXPEAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void ibt(void* p0);
+    public unsafe static extern void operator_delete(void* p0);
 
     [DllImport("MSVCR90.dll", EntryPoint = "free", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2896,39 +2896,39 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Ios_base_dtor@ios_base@std@@CAXPEAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void hrv(ios_base* p0);
+    public unsafe static extern void _Ios_base_dtor(ios_base* p0);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Getgloballocale@locale@std@@CAPEAV_Locimp@12@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale._Locimp* hrw();
+    public unsafe static extern locale._Locimp* _Getgloballocale();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locimp_dtor@_Locimp@locale@std@@CAXPEAV123@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void hrx(locale._Locimp* p0);
+    public unsafe static extern void _Locimp_dtor(locale._Locimp* p0);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locimp_Addfac@_Locimp@locale@std@@CAXPEAV123@PEAVfacet@23@_K@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void hry(locale._Locimp* p0, locale.facet* p1, ulong p2);
+    public unsafe static extern void _Locimp_Addfac(locale._Locimp* p0, locale.facet* p1, ulong p2);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Lockit_ctor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hrz(int p0);
+    public static extern void _Lockit_ctor(int p0);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Lockit_dtor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void hsa(int p0);
+    public static extern void _Lockit_dtor(int p0);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPEAV12@AEBV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@2@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void hsb(_Locinfo* p0, cq* p1);
+    public unsafe static extern void _Locinfo_ctor(_Locinfo* p0, cq* p1);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPEAV12@PEBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void hsb(_Locinfo* p0, sbyte* p1);
+    public unsafe static extern void _Locinfo_ctor(_Locinfo* p0, sbyte* p1);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locinfo_dtor@_Locinfo@std@@SAXPEAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void hsc(_Locinfo* p0);
+    public unsafe static extern void _Locinfo_dtor(_Locinfo* p0);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Getcvt@@YA?AU_Cvtvec@@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3024,83 +3024,83 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Index_func@ios_base@std@@CAAEAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern int* hsd();
+    public unsafe static extern int* _Index_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Sync_func@ios_base@std@@CAAEA_NXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern bool* hse();
+    public unsafe static extern bool* _Sync_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Init_cnt_func@Init@ios_base@std@@CAAEAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern int* hsf();
+    public unsafe static extern int* _Init_cnt_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_cnt_func@id@locale@std@@CAAEAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern int* hsg();
+    public unsafe static extern int* _Id_cnt_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Clocptr_func@_Locimp@locale@std@@CAAEAPEAV123@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale._Locimp** hsh();
+    public unsafe static extern locale._Locimp** _Clocptr_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Cin_func@std@@YAAEAV?$basic_istream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cw* hsi();
+    public unsafe static extern cw* _Cin_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wclog_func@std@@YAAEAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern dc* hsj();
+    public unsafe static extern dc* _Wclog_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$codecvt@_WDH@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale.id* hsk();
+    public unsafe static extern locale.id* _Id_func_codecvt_wchar_t();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_BADOFF_func@std@@YAAEB_JXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern long* hsl();
+    public unsafe static extern long* _BADOFF_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wcerr_func@std@@YAAEAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern dc* hsm();
+    public unsafe static extern dc* _Wcerr_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$ctype@G@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale.id* hsn();
+    public unsafe static extern locale.id* _Id_func_ctype_ushort();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Cout_func@std@@YAAEAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cz* hso();
+    public unsafe static extern cz* _Cout_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$ctype@_W@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale.id* hsp();
+    public unsafe static extern locale.id* _Id_func_ctype_wchar_t();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Fpz_func@std@@YAAEA_JXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern long* hsq();
+    public unsafe static extern long* _Fpz_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Clog_func@std@@YAAEAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cz* hsr();
+    public unsafe static extern cz* _Clog_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$codecvt@GDH@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale.id* hss();
+    public unsafe static extern locale.id* _Id_func_codecvt_ushort();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Cerr_func@std@@YAAEAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cz* hst();
+    public unsafe static extern cz* _Cerr_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wcin_func@std@@YAAEAV?$basic_istream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cx* hsu();
+    public unsafe static extern cx* _Wcin_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$ctype@D@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern locale.id* hsv();
+    public unsafe static extern locale.id* _Id_func_ctype_char();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wcout_func@std@@YAAEAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern dc* hsw();
+    public unsafe static extern dc* _Wcout_func();
 
     [DllImport("KERNEL32.dll", EntryPoint = "DeleteCriticalSection", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
