@@ -1332,7 +1332,7 @@ internal class Module1
     internal static YesNoMaybe awy;
 
     [FixedAddressValueType]
-    internal unsafe static cz* axd;
+    internal unsafe static ostream* axd;
 
     [FixedAddressValueType]
     internal static ev axf;
@@ -1347,13 +1347,13 @@ internal class Module1
     internal static _s__RTTICompleteObjectLocator2 axj;
 
     [FixedAddressValueType]
-    internal unsafe static dc* axk;
+    internal unsafe static wostream* axk;
 
     [FixedAddressValueType]
     internal static AccessType axm;
 
     [FixedAddressValueType]
-    internal unsafe static cx* axo;
+    internal unsafe static wistream* axo;
 
     [FixedAddressValueType]
     internal unsafe static long* axq;
@@ -1371,13 +1371,13 @@ internal class Module1
     internal static _s__RTTIBaseClassDescriptor2 axy;
 
     [FixedAddressValueType]
-    internal unsafe static cw* aya;
+    internal unsafe static istream* aya;
 
     [FixedAddressValueType]
     internal static AccessType ayc;
 
     [FixedAddressValueType]
-    internal unsafe static cz* aye;
+    internal unsafe static ostream* aye;
 
     [FixedAddressValueType]
     internal static AccessType ayg;
@@ -1416,13 +1416,13 @@ internal class Module1
     internal unsafe static int* azd;
 
     [FixedAddressValueType]
-    internal unsafe static cz* azf;
+    internal unsafe static ostream* azf;
 
     [FixedAddressValueType]
     internal unsafe static locale.id* azh;
 
     [FixedAddressValueType]
-    internal unsafe static dc* azj;
+    internal unsafe static wostream* azj;
 
     [FixedAddressValueType]
     internal unsafe static int* azm;
@@ -1431,7 +1431,7 @@ internal class Module1
     internal unsafe static bool* azp;
 
     [FixedAddressValueType]
-    internal unsafe static dc* azq;
+    internal unsafe static wostream* azq;
 
     [FixedAddressValueType]
     internal static AccessType azt;
@@ -2920,7 +2920,7 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPEAV12@AEBV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@2@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void _Locinfo_ctor(_Locinfo* p0, cq* p1);
+    public unsafe static extern void _Locinfo_ctor(_Locinfo* p0, basic_string* p1);
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPEAV12@PEBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3044,11 +3044,11 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Cin_func@std@@YAAEAV?$basic_istream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cw* _Cin_func();
+    public unsafe static extern istream* _Cin_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wclog_func@std@@YAAEAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern dc* _Wclog_func();
+    public unsafe static extern wostream* _Wclog_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$codecvt@_WDH@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3060,7 +3060,7 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wcerr_func@std@@YAAEAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern dc* _Wcerr_func();
+    public unsafe static extern wostream* _Wcerr_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$ctype@G@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3068,7 +3068,7 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Cout_func@std@@YAAEAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cz* _Cout_func();
+    public unsafe static extern ostream* _Cout_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$ctype@_W@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3080,7 +3080,7 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Clog_func@std@@YAAEAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cz* _Clog_func();
+    public unsafe static extern ostream* _Clog_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$codecvt@GDH@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3088,11 +3088,11 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Cerr_func@std@@YAAEAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cz* _Cerr_func();
+    public unsafe static extern ostream* _Cerr_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wcin_func@std@@YAAEAV?$basic_istream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern cx* _Wcin_func();
+    public unsafe static extern wistream* _Wcin_func();
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Id_func@?$ctype@D@std@@SAAEAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -3100,7 +3100,7 @@ internal class Module1
 
     [DllImport("msvcm90.dll", EntryPoint = "?_Wcout_func@std@@YAAEAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern dc* _Wcout_func();
+    public unsafe static extern wostream* _Wcout_func();
 
     [DllImport("KERNEL32.dll", EntryPoint = "DeleteCriticalSection", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]

@@ -14,6 +14,8 @@ namespace std
     internal struct ios_base { }
     internal struct bad_alloc { }
     internal struct _Locinfo { }
+    internal struct basic_string { } internal struct istream { } internal struct wistream { }
+    internal struct ostream { } internal struct wostream { }
     internal struct locale
     {
         internal struct id { }
@@ -60,7 +62,6 @@ internal struct _EXCEPTION_POINTERS { } internal struct _s__CatchableType { } in
 internal struct _s__RTTIClassHierarchyDescriptor { } internal struct _s__RTTICompleteObjectLocator2 { }
 internal struct _s__ThrowInfo { } internal struct _tiddata { } internal struct lconv { } internal struct localeinfo_struct { }
 internal struct tagACTCTXW { } internal struct tm { }
-internal struct cq { } internal struct cw { } internal struct cx { } internal struct cz { } internal struct dc { }
 internal struct ds { } internal struct dt { } internal struct du { } internal struct dv { } internal struct dw { }
 internal struct dx { } internal struct dz { } internal struct ec { } internal struct ed { } internal struct ef { }
 internal struct eg { } internal struct eh { } internal struct ei { } internal struct ej { } internal struct ek { }
