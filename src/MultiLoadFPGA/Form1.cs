@@ -174,7 +174,6 @@ namespace LoadFPGA
         private void btnLoad_Click(object sender, EventArgs e)
         {
             String firmName = "";
-            firmName = "";
 
             if (Auxiliar.AutomatButton)
             {
@@ -391,7 +390,6 @@ namespace LoadFPGA
         {
             String firmName = "";
 
-            firmName = "";
             if (cmbDevType.SelectedItem == "(Generic)") 
             {
                 firmName = "";
@@ -695,7 +693,6 @@ namespace LoadFPGA
 
             txtDataToSend.ForeColor = System.Drawing.SystemColors.WindowText;
 
-            NdataWords = 0;
             if (cmbSendAs.SelectedItem == "Text")
             {
                 int auxLen;
@@ -774,7 +771,7 @@ namespace LoadFPGA
                 {
                     if (auxDataWords[i][0] == '\n')                     
                     {                                                   
-                        linea = Convert.ToChar(13).ToString() + Convert.ToChar(10).ToString();
+                        linea = "\r\n";
                         auxDataWords[i] = auxDataWords[i].Substring(1); 
                     }
                     if (auxDataWords[i] != "")
@@ -832,8 +829,6 @@ namespace LoadFPGA
 
             auxDataWords = OldString.Split(dlim);
 
-            Array.Resize(ref OutValues, 0);
-
             NdataWords = 0;
 
             linea = " ";
@@ -845,7 +840,7 @@ namespace LoadFPGA
                 {
                     if (auxDataWords[i][0] == '\n')   
                     {                                 
-                        linea = Convert.ToChar(13).ToString() + Convert.ToChar(10).ToString();
+                        linea = "\r\n";
                         auxDataWords[i] = auxDataWords[i].Substring(1);
                     }
 
@@ -918,7 +913,7 @@ namespace LoadFPGA
 
             if (OutValues.Length % 4 != 0)
             {
-                Array.Resize(ref OutValues, (int)Math.Floor((double)(OutValues.Length / 4)) * 4);
+                Array.Resize(ref OutValues, OutValues.Length / 4 * 4);
                 MessageBox.Show("last event is not complete, then will be ignored", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
