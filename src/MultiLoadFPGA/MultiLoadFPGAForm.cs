@@ -122,9 +122,6 @@ namespace MultiLoadFPGA
 			TabPage CurTab = null;
 			int i, i_NmbItms;
 
-			// Creates device control.
-			DevCtrl = null;
-
 			// Checks if there are 10 devices.
 			if (ListDevs.Count == 10) 
 			{
@@ -195,9 +192,6 @@ namespace MultiLoadFPGA
 			} 
 			else 
 			{
-				// Takes tab index from the tab control.
-				int CurTab = tabGlobal.SelectedIndex;
-
 				// Removes device on devices list.
 				ListDevs.RemoveAt(tabGlobal.SelectedIndex);
 
