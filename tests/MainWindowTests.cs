@@ -88,7 +88,7 @@ namespace Tests
                     Ui.Get<TextBox>(form, "txtMapper").Text = "mapper-a.bin";
                     Ui.Click(form, "btnSave");
                     Ui.Get<TextBox>(form, "txtMapper").Text = "mapper-b.bin";
-                    Ui.Click(form, "btlLoad");
+                    Ui.Click(form, "btnLoad");
                     Assert.That(Ui.Get<TextBox>(form, "txtMapper").Text, Is.EqualTo("mapper-a.bin"));
                     Ui.Click(form, "btnCancel");
                 },

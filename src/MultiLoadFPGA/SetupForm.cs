@@ -40,7 +40,7 @@ namespace LoadFPGA
 		private System.Windows.Forms.OpenFileDialog openFileDialog1;
 		private System.Windows.Forms.GroupBox grpButtons;
 		private System.Windows.Forms.Button btnSave;
-		private System.Windows.Forms.Button btlLoad;
+		private System.Windows.Forms.Button btnLoad;
 		private System.Windows.Forms.Button btnCancel;
 		private System.Windows.Forms.Button btnOk;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog1;
@@ -72,7 +72,7 @@ namespace LoadFPGA
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.grpButtons = new System.Windows.Forms.GroupBox();
             this.btnSave = new System.Windows.Forms.Button();
-            this.btlLoad = new System.Windows.Forms.Button();
+            this.btnLoad = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOk = new System.Windows.Forms.Button();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
@@ -225,7 +225,7 @@ namespace LoadFPGA
             // grpButtons
             // 
             this.grpButtons.Controls.Add(this.btnSave);
-            this.grpButtons.Controls.Add(this.btlLoad);
+            this.grpButtons.Controls.Add(this.btnLoad);
             this.grpButtons.Controls.Add(this.btnCancel);
             this.grpButtons.Controls.Add(this.btnOk);
             this.grpButtons.Location = new System.Drawing.Point(71, 204);
@@ -244,15 +244,15 @@ namespace LoadFPGA
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
-            // btlLoad
+            // btnLoad
             // 
-            this.btlLoad.Location = new System.Drawing.Point(89, 16);
-            this.btlLoad.Name = "btlLoad";
-            this.btlLoad.Size = new System.Drawing.Size(75, 23);
-            this.btlLoad.TabIndex = 39;
-            this.btlLoad.Text = "Load Config";
-            this.btlLoad.UseVisualStyleBackColor = true;
-            this.btlLoad.Click += new System.EventHandler(this.btlLoad_Click);
+            this.btnLoad.Location = new System.Drawing.Point(89, 16);
+            this.btnLoad.Name = "btnLoad";
+            this.btnLoad.Size = new System.Drawing.Size(75, 23);
+            this.btnLoad.TabIndex = 39;
+            this.btnLoad.Text = "Load Config";
+            this.btnLoad.UseVisualStyleBackColor = true;
+            this.btnLoad.Click += new System.EventHandler(this.btnLoad_Click);
             // 
             // btnCancel
             // 
@@ -408,7 +408,7 @@ namespace LoadFPGA
 		}
 		
 		// Load config button routine.
-		private void btlLoad_Click(object sender, System.EventArgs e)
+		private void btnLoad_Click(object sender, System.EventArgs e)
 		{
 			openFileDialog1.Filter = "Config files|*.cfg";
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
