@@ -158,7 +158,7 @@ namespace LoadFPGA
             this.cmbDevType.Name = "cmbDevType";
             this.cmbDevType.Size = new System.Drawing.Size(105, 21);
             this.cmbDevType.TabIndex = 1;
-            this.cmbDevType.SelectedIndexChanged += new System.EventHandler(this.cmbDevType_SelectedItemChanged);
+            this.cmbDevType.SelectedIndexChanged += new System.EventHandler(this.cmbDevType_SelectedIndexChanged);
 
             this.btnSendCommand.BackColor = System.Drawing.SystemColors.Control;
             this.btnSendCommand.Location = new System.Drawing.Point(334, 59);

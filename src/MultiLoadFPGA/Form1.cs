@@ -386,7 +386,7 @@ namespace LoadFPGA
 
             refreshTimer.Enabled = true;
         }
-        private void cmbDevType_SelectedItemChanged(object sender, EventArgs e)
+        private void cmbDevType_SelectedIndexChanged(object sender, EventArgs e)
         {
             String firmName = "";
 
